@@ -1,0 +1,662 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Security.Cryptography.X509Certificates;
+using Org.BouncyCastle.Asn1;
+using Org.BouncyCastle.Asn1.X509;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto.Generators;
+using Org.BouncyCastle.Crypto.Prng;
+using Org.BouncyCastle.Math;
+using Org.BouncyCastle.Pkcs;
+using Org.BouncyCastle.Security;
+using Org.BouncyCastle.X509;
+using Org.BouncyCastle.X509.Extension;
+using Org.BouncyCastle.Asn1.X509.Qualified;
+using Org.BouncyCastle.Asn1.X9;
+
+
+namespace CertificateGenerator
+{
+    public class BouncyCastleCertificate
+    {
+        private const string ROOT_CERTIFICATE_COUNTRY = "AU";
+
+        [DllImport("PsiCore.dll")]
+        public static extern IntPtr PsiCreateSession();
+
+        [DllImport("PsiCore.dll")]
+        public static extern IntPtr PsiCreateStore(IntPtr session, string file, string password);
+
+        [DllImport("PsiCore.dll")]
+        public static extern IntPtr PsiOpenStore(IntPtr session, string file);
+
+
+        [DllImport("PsiCore.dll")]
+        public static extern IntPtr PsiGetStore(IntPtr result);
+
+
+        [DllImport("PsiCore.dll")]
+        public static extern IntPtr PsiConnect(IntPtr obj, string password);
+
+        [DllImport("PsiCore.dll")]
+        public static extern IntPtr PsiExportP12(IntPtr container, IntPtr certificate, string password);
+
+        [DllImport("PsiCore.dll")]
+        public static extern IntPtr PsiExportCertificate(IntPtr store, IntPtr certificate);
+
+        [DllImport("PsiCore.dll")]
+        public static extern IntPtr PsiFindCertificates(IntPtr container, IntPtr selects);
+
+        [DllImport("PsiCore.dll")]
+        public static extern IntPtr PsiGetCertificates(IntPtr result);
+
+        [DllImport("PsiCore.dll")]
+        public static extern int PsiIsCallSuccessful(IntPtr result);
+
+        [DllImport("PsiCore.dll")]
+        public static extern IntPtr PsiGetIterator(IntPtr list);
+
+        [DllImport("PsiCore.dll")]
+        public static extern int PsiHasNext(IntPtr iList);
+        
+        [DllImport("PsiCore.dll")]
+        public static extern IntPtr PsiNext(IntPtr iList);
+        
+        [DllImport("PsiCore.dll")]
+        public static extern IntPtr PsiGetSession(IntPtr result);
+
+        [DllImport("PsiCore.dll")]
+        public static extern int PsiGetName(IntPtr obj, byte[] buffer, int size);
+
+        [DllImport("PsiCore.dll")]
+        public static extern int PsiGetValue(IntPtr obj, byte[] buffer, int size);
+
+        [DllImport("PsiCore.dll")]
+        public static extern int PsiGetNameLength(IntPtr obj);
+
+        [DllImport("PsiCore.dll")]
+        public static extern int PsiGetValueLength(IntPtr obj);
+
+        [DllImport("PsiCore.dll")]
+        public static extern void PsiRelease(IntPtr obj);
+
+        [DllImport("PsiCore.dll")]
+        public static extern IntPtr PsiDisconnect(IntPtr obj);
+
+        /// <summary>
+        /// Get certificate from PSI file
+        /// </summary>
+        /// <param name="file"></param>
+        /// <returns></returns>
+        /// 
+        public static List<string> GetCertFromPSI(string fileName, X509ContentType type, string StorePassword)
+        {
+            List<string> lstPfx = new List<string>();
+            try
+            {
+                //Create session
+                IntPtr session = PsiCreateSession();
+                if (PsiIsCallSuccessful(session) == 0)
+                {
+                    return lstPfx;
+                }
+                IntPtr sessionValue = PsiGetSession(session);
+                if (PsiIsCallSuccessful(sessionValue) == 0)
+                {
+                    return lstPfx;
+                }
+                //Open Store
+                IntPtr mOpenConnection = PsiOpenStore(sessionValue, fileName);
+                if (PsiIsCallSuccessful(mOpenConnection) == 0)
+                {
+                    return lstPfx;
+                }
+                IntPtr mStore = PsiGetStore(mOpenConnection);
+                if (PsiIsCallSuccessful(mStore) == 0)
+                {
+                    return lstPfx;
+                }
+                //Login
+                IntPtr mLogin = PsiConnect(mStore, StorePassword);
+                if (PsiIsCallSuccessful(mLogin) == 0)
+                {
+                    return lstPfx;
+                }
+                
+                IntPtr mGetStore = PsiGetStore(mOpenConnection);
+                if (PsiIsCallSuccessful(mLogin) == 0)
+                {
+                    return lstPfx;
+                }
+                
+
+                //Get Certificate
+                IntPtr mSelectProperties = PsiFindCertificates(mGetStore, IntPtr.Zero);
+                IntPtr mListPropertices = PsiGetCertificates(mSelectProperties);
+                IntPtr mIterator = PsiGetIterator(mListPropertices);
+
+                int count = 0;
+                while (PsiHasNext(mIterator)==1)
+                {
+                    IntPtr itemCer = PsiNext(mIterator);
+                    IntPtr exportValue = IntPtr.Zero;
+                    if (type == X509ContentType.Pfx)
+                    {
+                        exportValue = PsiExportP12(mGetStore, itemCer, StorePassword);
+                    }
+                    else if (type == X509ContentType.Cert)
+                    {
+                        exportValue = PsiExportCertificate(mGetStore, itemCer);
+                    }
+                    count++;
+                    int valLength = PsiGetValueLength(exportValue);
+                    if (valLength > 0)
+                    {
+                        byte[] val = new byte[valLength];
+                        PsiGetValue(exportValue, val, valLength);
+
+                        string strFullPSI = String.Empty;
+
+                        X509Certificate2 cert = new X509Certificate2(val, StorePassword);
+
+                        Org.BouncyCastle.Asn1.X509.KeyUsage keyUsage = GetCertificateKeyUsage(cert);
+                        if (keyUsage != null)
+                        {
+                            var sffix = String.Empty;
+                            int signEncrypt = Org.BouncyCastle.Asn1.X509.KeyUsage.DigitalSignature | Org.BouncyCastle.Asn1.X509.KeyUsage.KeyEncipherment;
+                            //Sign and Encrypt
+                            if ((keyUsage.IntValue & signEncrypt) == signEncrypt)
+                            {
+                                sffix = "_SignEncrypt";
+                            }
+                            else if((keyUsage.IntValue & (int)Org.BouncyCastle.Asn1.X509.KeyUsage.DigitalSignature)>0)
+                            {
+                                sffix = "_Sign";
+                            }
+                            else if ((keyUsage.IntValue & (int)Org.BouncyCastle.Asn1.X509.KeyUsage.KeyEncipherment) > 0)
+                            {
+                                sffix = "_Encrypt";
+                            }
+
+                            //Export pfx or cert
+                            if (type == X509ContentType.Pfx)
+                            {
+                                strFullPSI = fileName.ToLower().Replace(".psi", sffix + ".p12");
+                            }
+                            else
+                            {
+                                strFullPSI = fileName.ToLower().Replace(".psi", sffix + ".cer");
+                            }
+
+                            //Check valid 
+                            if (IsCertificateValid(cert))
+                            {
+                                File.WriteAllBytes(strFullPSI, val);
+                                lstPfx.Add(strFullPSI);
+                            }
+                        }
+
+                    }
+
+                }
+                PsiRelease(mIterator);
+                PsiRelease(mListPropertices);
+                PsiRelease(mSelectProperties);
+                PsiDisconnect(mLogin);
+                PsiRelease(mOpenConnection);
+                
+            }
+            catch (Exception ex)
+            {
+
+            }
+
+            return lstPfx;
+        }
+
+
+        /// <summary>
+        /// Check validate of certificate
+        /// </summary>
+        /// <param name="cert"></param>
+        /// <returns></returns>
+        public static bool IsCertificateValid(X509Certificate2 cert)
+        {
+            if (cert == null)
+            {
+                return false;
+            }
+            if (cert.NotAfter.Date < DateTime.Now.Date
+                || cert.NotBefore.Date > DateTime.Now.Date)
+            {
+                return false;
+            }
+            return true;
+        }
+
+
+        /// <summary>
+        /// Check validate of certificate
+        /// </summary>
+        /// <param name="cert"></param>
+        /// <returns></returns>
+        public static bool IsCertificateP12Valid(string fileName, string password)
+        {
+            if (File.Exists(fileName))
+            {
+                X509Certificate2 cert = new X509Certificate2(fileName, password);
+                if (cert != null)
+                {
+                    if (cert.NotAfter.Date < DateTime.Now.Date
+                        || cert.NotBefore.Date > DateTime.Now.Date)
+                    {
+                        return false;
+                    }
+                }
+                else
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        public static bool IsAlwaysCreateNewRoot { get; set; }
+
+        private ReferralNetCertificate GenerateRootCertificate(string email, string Org)
+        {
+            //Determine root cert created in windows store
+
+            X509Store rootStore = new X509Store(StoreName.Root
+                                , StoreLocation.CurrentUser);
+            rootStore.Open(OpenFlags.ReadWrite | OpenFlags.OpenExistingOnly);
+            if (!IsAlwaysCreateNewRoot)
+            {
+                X509Certificate2Collection rootCollection = rootStore
+                            .Certificates.Find(X509FindType.FindByIssuerName, Org, true);
+
+                if (rootCollection.Count > 0)
+                {
+                    X509Certificate2 certExistRoot = rootCollection[0];
+                    
+                    return new ReferralNetCertificate() { Certificate = DotNetUtilities.FromX509Certificate(certExistRoot)
+                        ,PrivateKey = DotNetUtilities.GetKeyPair(certExistRoot.PrivateKey).Private };
+                }
+            }
+            
+            //Create root certificate
+            RsaKeyPairGenerator keyPair = new RsaKeyPairGenerator();
+            keyPair.Init(new KeyGenerationParameters(new SecureRandom(new CryptoApiRandomGenerator()), 2048));
+            AsymmetricCipherKeyPair keyPairResult = keyPair.GenerateKeyPair();
+
+            var certificate = new X509V3CertificateGenerator();
+
+            IDictionary attributes = new Hashtable();
+         
+            attributes[X509Name.CN] = Org;
+            attributes[X509Name.O] = Org;
+            attributes[X509Name.C] = ROOT_CERTIFICATE_COUNTRY;
+
+            IList ord = new ArrayList();
+            ord.Add(X509Name.CN);
+            ord.Add(X509Name.O);
+            ord.Add(X509Name.C);
+            certificate.SetIssuerDN(new X509Name(ord, attributes));
+
+            attributes[X509Name.E] = email;
+            ord.Add(X509Name.E);
+            certificate.SetSubjectDN(new X509Name(ord, attributes));
+            BigInteger serialNumber = BigInteger.ProbablePrime(16 * 2, new SecureRandom());
+            certificate.SetSerialNumber(serialNumber);
+
+            certificate.SetNotAfter(DateTime.Now.AddYears(2));
+            certificate.SetNotBefore(DateTime.Now.AddDays(-1));
+
+            certificate.SetPublicKey(keyPairResult.Public);
+
+            certificate.SetSignatureAlgorithm("SHA256WithRSA");
+
+            certificate.AddExtension(X509Extensions.AuthorityKeyIdentifier
+                    , false, new AuthorityKeyIdentifierStructure(keyPairResult.Public));
+             
+            certificate.AddExtension(X509Extensions.SubjectKeyIdentifier
+                                    , false, new SubjectKeyIdentifierStructure(keyPairResult.Public));
+
+
+            certificate.AddExtension(X509Extensions.SubjectAlternativeName
+                                    , false, new GeneralNames(new GeneralName(GeneralName.Rfc822Name, email)));
+            
+            global::Org.BouncyCastle.X509.X509Certificate cert = certificate.Generate(keyPairResult.Private);
+
+            X509Certificate2 certExport = ConvertToWindows("Lanlaria Connect CA", cert, keyPairResult,"<ROOT_PFX_PASSWORD>");
+
+            try
+            {
+                rootStore.Add(certExport);
+            }
+            finally
+            {
+                rootStore.Close();
+            }
+
+            return new ReferralNetCertificate() { Certificate = cert, PrivateKey = keyPairResult.Private };
+        }
+
+        public X509Certificate2 GenerateUserCertificate(string userEmail
+                        ,string name
+                        ,string organization
+                        ,string password)
+        {
+
+            ReferralNetCertificate rNetCert = GenerateRootCertificate(userEmail, organization);
+
+            //Create user certificate
+            RsaKeyPairGenerator keyPair = new RsaKeyPairGenerator();
+            keyPair.Init(new KeyGenerationParameters(new SecureRandom(new CryptoApiRandomGenerator()), 2048));
+            AsymmetricCipherKeyPair keyPairResult = keyPair.GenerateKeyPair();
+            var certificateGenerator = new X509V3CertificateGenerator();
+
+            IDictionary attributes = new Hashtable();
+
+            attributes[X509Name.E] = userEmail;
+            attributes[X509Name.CN] = name;
+            attributes[X509Name.O] = organization;
+            attributes[X509Name.C] = ROOT_CERTIFICATE_COUNTRY;
+
+            IList ord = new ArrayList();
+            ord.Add(X509Name.E);
+            ord.Add(X509Name.CN);
+            ord.Add(X509Name.O);
+            ord.Add(X509Name.C);
+
+
+            BigInteger serialNumber = BigInteger.ProbablePrime(16 * 2, new SecureRandom());
+            certificateGenerator.SetSerialNumber(serialNumber);
+            certificateGenerator.SetIssuerDN(rNetCert.Certificate.IssuerDN);
+
+                        
+            certificateGenerator.SetSubjectDN(new X509Name(ord, attributes));
+            certificateGenerator.SetNotAfter(DateTime.Now.AddYears(2));
+            certificateGenerator.SetNotBefore(DateTime.Now.AddDays(-1));
+
+            certificateGenerator.SetPublicKey(keyPairResult.Public);
+
+            certificateGenerator.SetSignatureAlgorithm("SHA256WithRSA");
+
+            certificateGenerator.AddExtension(X509Extensions.AuthorityKeyIdentifier
+                    , false, new AuthorityKeyIdentifierStructure(rNetCert.Certificate.GetPublicKey()));
+
+            certificateGenerator.AddExtension(X509Extensions.SubjectKeyIdentifier
+                    , false, new SubjectKeyIdentifierStructure(keyPairResult.Public));
+
+            certificateGenerator.AddExtension(X509Extensions.SubjectAlternativeName
+                                    , false, new GeneralNames(new GeneralName(GeneralName.Rfc822Name, userEmail)));
+
+
+            certificateGenerator.AddExtension(X509Extensions.KeyUsage, false
+                        , new KeyUsage(KeyUsage.DigitalSignature | KeyUsage.KeyEncipherment | KeyUsage.DataEncipherment));
+
+
+
+
+            Org.BouncyCastle.X509.X509Certificate newCert = certificateGenerator.Generate(rNetCert.PrivateKey);
+
+            X509Certificate2 pfx = ConvertToWindows(userEmail,newCert, keyPairResult, password);
+
+            X509Store store = new X509Store(StoreName.My
+                                , StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadWrite | OpenFlags.OpenExistingOnly);
+
+            try
+            {
+                store.Add(pfx);
+            }
+            finally
+            {
+                store.Close();
+            }
+            return pfx;
+        }
+
+        private X509Certificate2 ConvertToWindows(string friendlyName, Org.BouncyCastle.X509.X509Certificate newCert
+                                                    , AsymmetricCipherKeyPair kp, string password)
+        {
+            string iPKCS12password = password;
+
+            //Save temporary file
+            FileInfo fi = new FileInfo(Path.GetTempFileName());
+            try
+            {
+                Pkcs12Store store = new Pkcs12Store();
+                X509CertificateEntry certEntry = new X509CertificateEntry(newCert);
+
+                store.SetCertificateEntry(friendlyName, certEntry);
+                store.SetKeyEntry(friendlyName, new AsymmetricKeyEntry(kp.Private), new X509CertificateEntry[] { certEntry });
+
+                using (FileStream pfxStream = fi.Create())
+                {
+                    store.Save(pfxStream, iPKCS12password.ToCharArray(), new SecureRandom(new CryptoApiRandomGenerator()));
+                }
+
+
+                return new X509Certificate2 (fi.FullName, iPKCS12password, X509KeyStorageFlags.PersistKeySet
+                                   | X509KeyStorageFlags.MachineKeySet
+                                   | X509KeyStorageFlags.Exportable);
+
+            }
+            finally
+            {
+                fi.Delete();
+            }
+
+        }
+        
+        public X509Certificate2 Generate(
+                string Org
+                ,string email
+                , string name
+                , string password
+                , string outPath
+                , int bitStrength
+                , HashType hType
+                , ContainerType cType
+                , DateTime validFrom
+                , DateTime validTo)
+        {
+            try
+            {
+                return GenerateUserCertificate(email,name,Org,password);
+            }
+            catch (Exception ex)
+            {
+                return null;
+            }
+        }
+
+        public static void Save(X509Certificate2 cert, X509ContentType type, string password, string savePath)
+        {
+            byte[] certData = cert.Export(type, password);
+            File.WriteAllBytes(savePath, certData);
+        }
+
+        public static void ConvertP12ToCer(string fileP12Name, string password, string outPath)
+        {
+            X509Certificate2 pfx = new X509Certificate2(fileP12Name, password);
+
+            if (pfx != null)
+            {
+                //Convert
+                Save(pfx, X509ContentType.Cert, password, outPath);
+            }
+        }
+
+
+        public static List<string> GetCertificateInformation(string fileCertName)
+        {
+            X509Certificate cert = new X509Certificate();
+            cert.Import(fileCertName);
+
+            Org.BouncyCastle.X509.X509Certificate cer =
+                            DotNetUtilities.FromX509Certificate(cert);
+            
+            List<string> lstInfo = new List<string>();
+            
+            var certSubjects = cert.Subject.Split(new[] { "," }, StringSplitOptions.None).ToList();
+            
+            foreach (var subject in certSubjects)
+            {
+                lstInfo.Add(subject.Trim());
+            }
+            
+            lstInfo.Add(cert.GetSerialNumberString());
+            
+            
+            GeneralNames alternativeNames = GeneralNames.GetInstance(
+                X509ExtensionUtilities.FromExtensionValue(
+                cer.GetExtensionValue(
+                        X509Extensions.SubjectAlternativeName)));
+
+            foreach (var alternativeName in alternativeNames.GetNames())
+            {
+                if (alternativeName.TagNo == GeneralName.Rfc822Name)
+                {
+                    lstInfo.Add("Rfc822Name ="+alternativeName.Name.ToString());
+                }
+            }
+                        
+            return lstInfo;
+        }
+
+        public static Org.BouncyCastle.Asn1.X509.KeyUsage GetCertificateKeyUsage(X509Certificate2 cert)
+        {
+            if (cert != null)
+            {
+                Org.BouncyCastle.X509.X509Certificate cer = DotNetUtilities.FromX509Certificate(cert);
+                var oids = cer.GetExtensionValue(X509Extensions.KeyUsage);
+                if (oids != null)
+                {
+                    var extVal = X509ExtensionUtilities.FromExtensionValue(oids);
+                    return KeyUsage.GetInstance(extVal);
+                }                    
+            }
+            return null;
+        }
+
+        public static Org.BouncyCastle.Asn1.X509.KeyUsage GetCertificateKeyUsage(string fileCert)
+        {
+            try
+            {
+                if (File.Exists(fileCert))
+                {
+                    X509Certificate2 cert = new X509Certificate2();
+                    cert.Import(fileCert);
+                    return GetCertificateKeyUsage(cert);
+                }
+            }
+            catch (Exception ex)
+            {
+
+            }
+            return null;
+        }
+
+        public static Org.BouncyCastle.Asn1.X509.KeyUsage GetCertificateP12KeyUsage(string fileP12Name, string password)
+        {
+            try
+            {
+                string fileCert = fileP12Name.ToLower().Replace(".p12", ".cer");
+                ConvertP12ToCer(fileP12Name, password, fileCert);
+                return GetCertificateKeyUsage(fileCert);
+            }
+            catch (Exception ex)
+            {
+
+            }
+            return null;
+        }
+
+        public static X509Certificate2 GetCertificateP12(string fileP12Name, string password)
+        {
+            return new X509Certificate2(fileP12Name, password);
+        }
+
+        public static List<string> GetCertP12Information(string fileP12Name, string password)
+        {
+            try
+            {
+                string fileCert = fileP12Name.ToLower().Replace(".p12", ".cer");
+                ConvertP12ToCer(fileP12Name, password, fileCert);
+                if (File.Exists(fileCert))
+                {
+                    return GetCertificateInformation(fileCert);
+                }
+            }
+            catch (Exception ex)
+            { }
+            return null;
+        }
+
+
+        public static bool IsCertForCreateUser(string fileP12Name, string password)
+        {
+            //Get certificate key usage
+            Org.BouncyCastle.Asn1.X509.KeyUsage keyUsage = GetCertificateP12KeyUsage(fileP12Name, password);
+
+            if (keyUsage != null && (keyUsage.IntValue & (int)Org.BouncyCastle.Asn1.X509.KeyUsage.KeyEncipherment) > 0)
+            {
+                return true;
+            }
+            return false;
+        }
+    }
+
+    public enum HashType
+    {
+        SHA1withDSA
+        ,
+        SHA1withECDSA
+        ,
+        SHA224withECDSA
+        ,
+        SHA256withECDSA
+        ,
+        SHA384withECDSA
+        ,
+        SHA512withECDSA
+        ,
+        MD2withRSA
+        ,
+        MD5withRSA
+        ,
+        SHA1withRSA
+        ,
+        SHA224withRSA
+        ,
+        SHA256withRSA
+        ,
+        SHA384withRSA
+        ,
+        SHA512withRSA
+        ,
+        RIPEMD160withRSA
+        ,
+        RIPEMD128withRSA
+        ,
+        RIPEMD256withRSA
+    }
+
+    public enum ContainerType
+    {
+        PKCS7
+        ,
+        PKCS12
+        ,
+        PEM
+        ,
+        DER
+    }
+}
