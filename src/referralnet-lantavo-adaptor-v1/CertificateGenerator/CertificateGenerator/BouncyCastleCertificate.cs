@@ -17,6 +17,7 @@ using Org.BouncyCastle.X509;
 using Org.BouncyCastle.X509.Extension;
 using Org.BouncyCastle.Asn1.X509.Qualified;
 using Org.BouncyCastle.Asn1.X9;
+using X509Certificate = System.Security.Cryptography.X509Certificates.X509Certificate;
 
 
 namespace CertificateGenerator
@@ -497,8 +498,7 @@ namespace CertificateGenerator
 
         public static List<string> GetCertificateInformation(string fileCertName)
         {
-            X509Certificate cert = new X509Certificate();
-            cert.Import(fileCertName);
+            X509Certificate cert = new X509Certificate(fileCertName);
 
             Org.BouncyCastle.X509.X509Certificate cer =
                             DotNetUtilities.FromX509Certificate(cert);
@@ -552,8 +552,7 @@ namespace CertificateGenerator
             {
                 if (File.Exists(fileCert))
                 {
-                    X509Certificate2 cert = new X509Certificate2();
-                    cert.Import(fileCert);
+                    X509Certificate2 cert = new X509Certificate2(fileCert);
                     return GetCertificateKeyUsage(cert);
                 }
             }

@@ -1,0 +1,135 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography.X509Certificates;
+using CertificateGenerator;
+using Org.BouncyCastle.Asn1.X509;
+using Xunit;
+
+namespace ReferralNet.Tests
+{
+    public class CertificateTests : IClassFixture<CertificateFixture>
+    {
+        private readonly CertificateFixture fx;
+
+        public CertificateTests(CertificateFixture fixture)
+        {
+            fx = fixture;
+        }
+
+        [Fact]
+        public void GenerateMakesUserCertificateUnderRootAndStoresBoth()
+        {
+            X509Certificate2 cert = fx.Certificate;
+            Assert.NotNull(cert);
+            Assert.True(cert.HasPrivateKey);
+            Assert.Equal(new[] { "C=AU", "CN=Dr Gp", "E=" + fx.Email, "O=" + fx.Org },
+                cert.Subject.Split(", ").OrderBy(p => p, StringComparer.Ordinal));
+            Assert.Equal("C=AU, O=" + fx.Org + ", CN=" + fx.Org, cert.Issuer);
+            var usage = cert.Extensions.OfType<X509KeyUsageExtension>().Single().KeyUsages;
+            Assert.Equal(X509KeyUsageFlags.DigitalSignature | X509KeyUsageFlags.KeyEncipherment
+                | X509KeyUsageFlags.DataEncipherment, usage);
+
+            using (var my = new X509Store(StoreName.My, StoreLocation.CurrentUser))
+            {
+                my.Open(OpenFlags.ReadOnly);
+                Assert.Contains(my.Certificates.Cast<X509Certificate2>(), c => c.Thumbprint == cert.Thumbprint);
+            }
+            using (var root = new X509Store(StoreName.Root, StoreLocation.CurrentUser))
+            {
+                root.Open(OpenFlags.ReadOnly);
+                Assert.Contains(root.Certificates.Cast<X509Certificate2>(),
+                    c => c.Issuer == cert.Issuer && c.Subject.Contains("E=" + fx.Email));
+            }
+        }
+
+        [Fact]
+        public void SaveAndConvertKeepTheCertificate()
+        {
+            string p12 = fx.PathOf("save.p12");
+            string cer = fx.PathOf("save.cer");
+            string converted = fx.PathOf("converted.cer");
+            BouncyCastleCertificate.Save(fx.Certificate, X509ContentType.Pfx, CertificateFixture.Password, p12);
+            BouncyCastleCertificate.Save(fx.Certificate, X509ContentType.Cert, CertificateFixture.Password, cer);
+            BouncyCastleCertificate.ConvertP12ToCer(p12, CertificateFixture.Password, converted);
+
+            X509Certificate2 fromP12 = BouncyCastleCertificate.GetCertificateP12(p12, CertificateFixture.Password);
+            Assert.True(fromP12.HasPrivateKey);
+            Assert.Equal(fx.Certificate.Thumbprint, fromP12.Thumbprint);
+            Assert.Equal(File.ReadAllBytes(cer), File.ReadAllBytes(converted));
+            Assert.Equal(fx.Certificate.RawData, File.ReadAllBytes(converted));
+        }
+
+        [Fact]
+        public void InformationListsSubjectSerialAndEmail()
+        {
+            string p12 = fx.PathOf("info.p12");
+            string cer = fx.PathOf("info.cer");
+            BouncyCastleCertificate.Save(fx.Certificate, X509ContentType.Pfx, CertificateFixture.Password, p12);
+            BouncyCastleCertificate.Save(fx.Certificate, X509ContentType.Cert, CertificateFixture.Password, cer);
+            string[] expected = { "C=AU", "O=" + fx.Org, "CN=Dr Gp", "E=" + fx.Email,
+                fx.Certificate.SerialNumber, "Rfc822Name =" + fx.Email };
+
+            Assert.Equal(expected, BouncyCastleCertificate.GetCertificateInformation(cer));
+            Assert.Equal(expected, BouncyCastleCertificate.GetCertP12Information(p12, CertificateFixture.Password));
+        }
+
+        [Fact]
+        public void KeyUsageIsReadFromCertificateFileAndP12()
+        {
+            string p12 = fx.PathOf("usage.p12");
+            string cer = fx.PathOf("usage.cer");
+            BouncyCastleCertificate.Save(fx.Certificate, X509ContentType.Pfx, CertificateFixture.Password, p12);
+            BouncyCastleCertificate.Save(fx.Certificate, X509ContentType.Cert, CertificateFixture.Password, cer);
+            int expected = KeyUsage.DigitalSignature | KeyUsage.KeyEncipherment | KeyUsage.DataEncipherment;
+
+            Assert.Equal(expected, BouncyCastleCertificate.GetCertificateKeyUsage(fx.Certificate).IntValue);
+            Assert.Equal(expected, BouncyCastleCertificate.GetCertificateKeyUsage(cer).IntValue);
+            Assert.Equal(expected, BouncyCastleCertificate.GetCertificateP12KeyUsage(p12, CertificateFixture.Password).IntValue);
+            Assert.True(BouncyCastleCertificate.IsCertForCreateUser(p12, CertificateFixture.Password));
+        }
+
+        [Fact]
+        public void CertificateWithoutKeyEnciphermentIsNotForCreateUser()
+        {
+            string p12 = fx.MakeP12("signonly", X509KeyUsageFlags.DigitalSignature,
+                DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddYears(1));
+
+            Assert.False(BouncyCastleCertificate.IsCertForCreateUser(p12, CertificateFixture.Password));
+        }
+
+        [Fact]
+        public void ValidityFollowsTheCertificateDates()
+        {
+            string expired = fx.MakeP12("expired", X509KeyUsageFlags.DigitalSignature,
+                DateTimeOffset.Now.AddYears(-2), DateTimeOffset.Now.AddDays(-2));
+            string future = fx.MakeP12("future", X509KeyUsageFlags.DigitalSignature,
+                DateTimeOffset.Now.AddDays(2), DateTimeOffset.Now.AddYears(1));
+            string p12 = fx.PathOf("valid.p12");
+            BouncyCastleCertificate.Save(fx.Certificate, X509ContentType.Pfx, CertificateFixture.Password, p12);
+
+            Assert.True(BouncyCastleCertificate.IsCertificateValid(fx.Certificate));
+            Assert.True(BouncyCastleCertificate.IsCertificateP12Valid(p12, CertificateFixture.Password));
+            Assert.False(BouncyCastleCertificate.IsCertificateP12Valid(expired, CertificateFixture.Password));
+            Assert.False(BouncyCastleCertificate.IsCertificateP12Valid(future, CertificateFixture.Password));
+            Assert.False(BouncyCastleCertificate.IsCertificateValid(
+                BouncyCastleCertificate.GetCertificateP12(expired, CertificateFixture.Password)));
+            Assert.False(BouncyCastleCertificate.IsCertificateValid(null));
+        }
+
+        [Fact]
+        public void WrongPasswordOrMissingFileAnswersNothing()
+        {
+            string p12 = fx.PathOf("wrong.p12");
+            BouncyCastleCertificate.Save(fx.Certificate, X509ContentType.Pfx, CertificateFixture.Password, p12);
+            string missing = fx.PathOf("missing.p12");
+
+            Assert.Null(BouncyCastleCertificate.GetCertP12Information(p12, "not-the-password"));
+            Assert.Null(BouncyCastleCertificate.GetCertificateP12KeyUsage(p12, "not-the-password"));
+            Assert.False(BouncyCastleCertificate.IsCertForCreateUser(p12, "not-the-password"));
+            Assert.Null(BouncyCastleCertificate.GetCertP12Information(missing, CertificateFixture.Password));
+            Assert.Null(BouncyCastleCertificate.GetCertificateKeyUsage(fx.PathOf("missing.cer")));
+            Assert.False(BouncyCastleCertificate.IsCertForCreateUser(missing, CertificateFixture.Password));
+        }
+    }
+}
