@@ -184,6 +184,7 @@ namespace ReferralNetAdaptor.ReferralNetRef {
         public Referral_PortTypeClient() {
         }
         
+#if NETFRAMEWORK
         public Referral_PortTypeClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -195,6 +196,7 @@ namespace ReferralNetAdaptor.ReferralNetRef {
         public Referral_PortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public Referral_PortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -6,6 +6,7 @@ namespace ReferralNetAdaptor.ReferralNetAdmin {
         public AdminPortTypeClient() {
         }
         
+#if NETFRAMEWORK
         public AdminPortTypeClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -17,6 +18,7 @@ namespace ReferralNetAdaptor.ReferralNetAdmin {
         public AdminPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public AdminPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
