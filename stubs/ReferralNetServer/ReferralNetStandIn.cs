@@ -1,6 +1,7 @@
 // Stand-in ReferralNet server (see README): not the real service, which can't be had here.
 // Serves the referral port at http://127.0.0.1:<port>/referral and the admin port at /admin, state in memory.
 using System;
+using System.IO;
 using System.Net;
 using System.Threading;
 using ReferralNetAdaptor.ReferralNetAdmin;
@@ -52,14 +53,17 @@ namespace ReferralNetServer
                     response.StatusCode = 404;
                     return;
                 }
-                response.ContentType = "text/xml; charset=utf-8";
-                var body = new System.IO.MemoryStream();
+                var body = new MemoryStream();
                 bool ok;
                 lock (gate)
                 {
                     ok = host.Handle(context.Request.InputStream, body);
                 }
                 response.StatusCode = ok ? 200 : 500;
+                response.ContentType = "text/xml; charset=utf-8";
+                // One request a connection: HttpListener on Linux may drop a kept-alive connection
+                // while the client sends its next request on it (seen: 'The response ended prematurely').
+                response.KeepAlive = false;
                 body.WriteTo(response.OutputStream);
             }
         }
