@@ -17,6 +17,12 @@ namespace ReferralNet.Tests
             fx = fixture;
         }
 
+        private string Save(string name, X509ContentType type)
+        {
+            BouncyCastleCertificate.Save(fx.Certificate, type, CertificateFixture.Password, fx.PathOf(name));
+            return fx.PathOf(name);
+        }
+
         [Fact]
         public void GenerateMakesUserCertificateUnderRootAndStoresBoth()
         {
@@ -63,10 +69,8 @@ namespace ReferralNet.Tests
         [Fact]
         public void InformationListsSubjectSerialAndEmail()
         {
-            string p12 = fx.PathOf("info.p12");
-            string cer = fx.PathOf("info.cer");
-            BouncyCastleCertificate.Save(fx.Certificate, X509ContentType.Pfx, CertificateFixture.Password, p12);
-            BouncyCastleCertificate.Save(fx.Certificate, X509ContentType.Cert, CertificateFixture.Password, cer);
+            string p12 = Save("info.p12", X509ContentType.Pfx);
+            string cer = Save("info.cer", X509ContentType.Cert);
             string[] expected = { "C=AU", "O=" + fx.Org, "CN=Dr Gp", "E=" + fx.Email,
                 fx.Certificate.SerialNumber, "Rfc822Name =" + fx.Email };
 
@@ -77,10 +81,8 @@ namespace ReferralNet.Tests
         [Fact]
         public void KeyUsageIsReadFromCertificateFileAndP12()
         {
-            string p12 = fx.PathOf("usage.p12");
-            string cer = fx.PathOf("usage.cer");
-            BouncyCastleCertificate.Save(fx.Certificate, X509ContentType.Pfx, CertificateFixture.Password, p12);
-            BouncyCastleCertificate.Save(fx.Certificate, X509ContentType.Cert, CertificateFixture.Password, cer);
+            string p12 = Save("usage.p12", X509ContentType.Pfx);
+            string cer = Save("usage.cer", X509ContentType.Cert);
             int expected = KeyUsage.DigitalSignature | KeyUsage.KeyEncipherment | KeyUsage.DataEncipherment;
 
             Assert.Equal(expected, BouncyCastleCertificate.GetCertificateKeyUsage(fx.Certificate).IntValue);
@@ -105,8 +107,7 @@ namespace ReferralNet.Tests
                 DateTimeOffset.Now.AddYears(-2), DateTimeOffset.Now.AddDays(-2));
             string future = fx.MakeP12("future", X509KeyUsageFlags.DigitalSignature,
                 DateTimeOffset.Now.AddDays(2), DateTimeOffset.Now.AddYears(1));
-            string p12 = fx.PathOf("valid.p12");
-            BouncyCastleCertificate.Save(fx.Certificate, X509ContentType.Pfx, CertificateFixture.Password, p12);
+            string p12 = Save("valid.p12", X509ContentType.Pfx);
 
             Assert.True(BouncyCastleCertificate.IsCertificateValid(fx.Certificate));
             Assert.True(BouncyCastleCertificate.IsCertificateP12Valid(p12, CertificateFixture.Password));
@@ -120,8 +121,7 @@ namespace ReferralNet.Tests
         [Fact]
         public void WrongPasswordOrMissingFileAnswersNothing()
         {
-            string p12 = fx.PathOf("wrong.p12");
-            BouncyCastleCertificate.Save(fx.Certificate, X509ContentType.Pfx, CertificateFixture.Password, p12);
+            string p12 = Save("wrong.p12", X509ContentType.Pfx);
             string missing = fx.PathOf("missing.p12");
 
             Assert.Null(BouncyCastleCertificate.GetCertP12Information(p12, "not-the-password"));
