@@ -3,6 +3,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.ServiceModel;
+using System.ServiceModel.Description;
 using System.Text;
 using ReferralNetAdaptor.ReferralNetRef;
 using Xunit;
@@ -167,6 +168,10 @@ namespace ReferralNet.Tests
 
             Assert.Equal(ServerFixture.Success, client.SetUserCertificate(
                 new SetUserCertificateRequest { username = username, Value = fx.Certificate.RawData }).status);
+            // Sent as the service reads it: <SetUserCertificateRequest> in <SetUserCertificate>, both of the dao namespace.
+            MessageBodyDescription sent = client.Endpoint.Contract.Operations.Find("SetUserCertificate").Messages[0].Body;
+            Assert.Equal("SetUserCertificate highwaynet/itim/xsd/admin/dao/2.5 SetUserCertificateRequest highwaynet/itim/xsd/admin/dao/2.5",
+                sent.WrapperName + " " + sent.WrapperNamespace + " " + sent.Parts.Single().Name + " " + sent.Parts.Single().Namespace);
 
             RetrieveRecipientPublicKeysResponseCertificate key = client.RetrieveRecipientPublicKeys(uid).Certificate.Single();
             Assert.Equal(fx.Certificate.Issuer, key.issuer);

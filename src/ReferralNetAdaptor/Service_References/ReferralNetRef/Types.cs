@@ -1005,15 +1005,14 @@ namespace ReferralNetAdaptor.ReferralNetRef {
     }
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
-    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute("SetUserCertificateResponse", Namespace="highwaynet/itim/xsd/admin/dao/2.5", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SetUserCertificateResponse", WrapperNamespace="highwaynet/itim/xsd/admin/dao/2.5", IsWrapped=true)]
     public partial class SetUserCertificateResponse {
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="highwaynet/itim/xsd/admin/dao/2.5", Order=0)]
         public RegistryResponseType RegistryResponse;
     }
 }
