@@ -31,7 +31,7 @@ namespace ReferralNet.Tests
             Assert.True(cert.HasPrivateKey);
             Assert.Equal(new[] { "C=AU", "CN=Dr Gp", "E=" + fx.Email, "O=" + fx.Org },
                 cert.Subject.Split(", ").OrderBy(p => p, StringComparer.Ordinal));
-            Assert.Equal("C=AU, O=" + fx.Org + ", CN=" + fx.Org, cert.Issuer);
+            Assert.Equal("E=" + fx.Email + ", C=AU, O=" + fx.Org + ", CN=" + fx.Org, cert.Issuer);
             var usage = cert.Extensions.OfType<X509KeyUsageExtension>().Single().KeyUsages;
             Assert.Equal(X509KeyUsageFlags.DigitalSignature | X509KeyUsageFlags.KeyEncipherment
                 | X509KeyUsageFlags.DataEncipherment, usage);
@@ -46,6 +46,26 @@ namespace ReferralNet.Tests
                 root.Open(OpenFlags.ReadOnly);
                 Assert.Contains(root.Certificates.Cast<X509Certificate2>(),
                     c => c.Issuer == cert.Issuer && c.Subject.Contains("E=" + fx.Email));
+            }
+
+            // A second user of the organisation: under the same root, with the key size, hash and dates asked for.
+            var from = new DateTime(2026, 1, 2, 3, 4, 5);
+            var to = DateTime.Today.AddYears(3);
+            X509Certificate2 second = new BouncyCastleCertificate().Generate(fx.Org, "second@" + fx.Org.ToLower() + ".example",
+                "Dr Second", CertificateFixture.Password, fx.Folder, 3072, HashType.SHA384withRSA, ContainerType.PKCS12, from, to);
+            Assert.Equal(cert.Issuer, second.Issuer);
+            Assert.Equal(new object[] { 3072, "sha384RSA", from, to },
+                new object[] { second.GetRSAPublicKey().KeySize, second.SignatureAlgorithm.FriendlyName, second.NotBefore, second.NotAfter });
+            using (var root = new X509Store(StoreName.Root, StoreLocation.CurrentUser))
+            {
+                root.Open(OpenFlags.ReadOnly);
+                Assert.Single(root.Certificates.Cast<X509Certificate2>(), c => c.Subject == cert.Issuer);
+            }
+            foreach (X509Certificate2 user in new[] { cert, second })
+            {
+                using var chain = new X509Chain();
+                chain.ChainPolicy.RevocationMode = X509RevocationMode.NoCheck;
+                Assert.True(chain.Build(user));
             }
         }
 

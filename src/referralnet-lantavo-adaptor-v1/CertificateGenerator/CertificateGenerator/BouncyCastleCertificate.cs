@@ -306,10 +306,10 @@ namespace CertificateGenerator
             ord.Add(X509Name.CN);
             ord.Add(X509Name.O);
             ord.Add(X509Name.C);
-            certificate.SetIssuerDN(new X509Name(ord, attributes));
 
             attributes[X509Name.E] = email;
             ord.Add(X509Name.E);
+            certificate.SetIssuerDN(new X509Name(ord, attributes));
             certificate.SetSubjectDN(new X509Name(ord, attributes));
             BigInteger serialNumber = BigInteger.ProbablePrime(16 * 2, new SecureRandom());
             certificate.SetSerialNumber(serialNumber);
@@ -327,6 +327,8 @@ namespace CertificateGenerator
             certificate.AddExtension(X509Extensions.SubjectKeyIdentifier
                                     , false, new SubjectKeyIdentifierStructure(keyPairResult.Public));
 
+            certificate.AddExtension(X509Extensions.BasicConstraints
+                                    , true, new BasicConstraints(true));
 
             certificate.AddExtension(X509Extensions.SubjectAlternativeName
                                     , false, new GeneralNames(new GeneralName(GeneralName.Rfc822Name, email)));
@@ -350,14 +352,18 @@ namespace CertificateGenerator
         public X509Certificate2 GenerateUserCertificate(string userEmail
                         ,string name
                         ,string organization
-                        ,string password)
+                        ,string password
+                        ,int bitStrength = 2048
+                        ,HashType hType = HashType.SHA256withRSA
+                        ,DateTime? validFrom = null
+                        ,DateTime? validTo = null)
         {
 
             ReferralNetCertificate rNetCert = GenerateRootCertificate(userEmail, organization);
 
             //Create user certificate
             RsaKeyPairGenerator keyPair = new RsaKeyPairGenerator();
-            keyPair.Init(new KeyGenerationParameters(new SecureRandom(new CryptoApiRandomGenerator()), 2048));
+            keyPair.Init(new KeyGenerationParameters(new SecureRandom(new CryptoApiRandomGenerator()), bitStrength));
             AsymmetricCipherKeyPair keyPairResult = keyPair.GenerateKeyPair();
             var certificateGenerator = new X509V3CertificateGenerator();
 
@@ -377,16 +383,16 @@ namespace CertificateGenerator
 
             BigInteger serialNumber = BigInteger.ProbablePrime(16 * 2, new SecureRandom());
             certificateGenerator.SetSerialNumber(serialNumber);
-            certificateGenerator.SetIssuerDN(rNetCert.Certificate.IssuerDN);
+            certificateGenerator.SetIssuerDN(rNetCert.Certificate.SubjectDN);
 
                         
             certificateGenerator.SetSubjectDN(new X509Name(ord, attributes));
-            certificateGenerator.SetNotAfter(DateTime.Now.AddYears(2));
-            certificateGenerator.SetNotBefore(DateTime.Now.AddDays(-1));
+            certificateGenerator.SetNotAfter(validTo ?? DateTime.Now.AddYears(2));
+            certificateGenerator.SetNotBefore(validFrom ?? DateTime.Now.AddDays(-1));
 
             certificateGenerator.SetPublicKey(keyPairResult.Public);
 
-            certificateGenerator.SetSignatureAlgorithm("SHA256WithRSA");
+            certificateGenerator.SetSignatureAlgorithm(hType.ToString());
 
             certificateGenerator.AddExtension(X509Extensions.AuthorityKeyIdentifier
                     , false, new AuthorityKeyIdentifierStructure(rNetCert.Certificate.GetPublicKey()));
@@ -470,7 +476,7 @@ namespace CertificateGenerator
         {
             try
             {
-                return GenerateUserCertificate(email,name,Org,password);
+                return GenerateUserCertificate(email,name,Org,password,bitStrength,hType,validFrom,validTo);
             }
             catch (Exception ex)
             {
