@@ -109,6 +109,10 @@ namespace ReferralNet.Tests
             Assert.Equal(expected, BouncyCastleCertificate.GetCertificateKeyUsage(cer).IntValue);
             Assert.Equal(expected, BouncyCastleCertificate.GetCertificateP12KeyUsage(p12, CertificateFixture.Password).IntValue);
             Assert.True(BouncyCastleCertificate.IsCertForCreateUser(p12, CertificateFixture.Password));
+            // A keystore named otherwise keeps its key: the .cer is written beside it.
+            string pfx = Save("keystore.pfx", X509ContentType.Pfx);
+            Assert.Equal(expected, BouncyCastleCertificate.GetCertificateP12KeyUsage(pfx, CertificateFixture.Password).IntValue);
+            Assert.True(BouncyCastleCertificate.GetCertificateP12(pfx, CertificateFixture.Password).HasPrivateKey);
         }
 
         [Fact]

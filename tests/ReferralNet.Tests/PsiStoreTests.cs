@@ -37,6 +37,13 @@ namespace ReferralNet.Tests
             Assert.True(fromP12.HasPrivateKey);
             Assert.Equal(fx.Certificate.Thumbprint, fromP12.Thumbprint);
             Assert.Equal(fx.Certificate.RawData, File.ReadAllBytes(cer[0]));
+
+            // A store named without .psi is read, not overwritten.
+            byte[] pfx = fx.Certificate.Export(X509ContentType.Pfx, CertificateFixture.Password);
+            File.WriteAllBytes(fx.PathOf("plain"), pfx);
+            Assert.Equal(new[] { fx.PathOf("plain_SignEncrypt.p12") },
+                BouncyCastleCertificate.GetCertFromPSI(fx.PathOf("plain"), X509ContentType.Pfx, CertificateFixture.Password));
+            Assert.Equal(pfx, File.ReadAllBytes(fx.PathOf("plain")));
         }
 
         [Fact]
@@ -55,6 +62,15 @@ namespace ReferralNet.Tests
                 BouncyCastleCertificate.GetCertFromPSI(encrypt, X509ContentType.Pfx, CertificateFixture.Password));
             Assert.Empty(BouncyCastleCertificate.GetCertFromPSI(expired, X509ContentType.Cert, CertificateFixture.Password));
             Assert.False(File.Exists(fx.PathOf("old_Sign.cer")));
+
+            // Two certificates of one key usage: two files.
+            var pair = new X509Certificate2Collection { fx.Certificate, X509CertificateLoader.LoadPkcs12FromFile(fx.MakeP12("twocert",
+                X509KeyUsageFlags.DigitalSignature | X509KeyUsageFlags.KeyEncipherment, DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddYears(1)),
+                CertificateFixture.Password) };
+            string two = Store("two", pair.Export(X509ContentType.Pfx, CertificateFixture.Password));
+            Assert.Equal(new[] { fx.PathOf("two_SignEncrypt.cer"), fx.PathOf("two_SignEncrypt_2.cer") },
+                BouncyCastleCertificate.GetCertFromPSI(two, X509ContentType.Cert, CertificateFixture.Password));
+            Assert.NotEqual(File.ReadAllBytes(fx.PathOf("two_SignEncrypt.cer")), File.ReadAllBytes(fx.PathOf("two_SignEncrypt_2.cer")));
         }
 
         [Fact]

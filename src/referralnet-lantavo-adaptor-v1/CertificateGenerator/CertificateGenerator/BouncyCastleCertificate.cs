@@ -186,11 +186,15 @@ namespace CertificateGenerator
                             //Export pfx or cert
                             if (type == X509ContentType.Pfx)
                             {
-                                strFullPSI = fileName.ToLower().Replace(".psi", sffix + ".p12");
+                                strFullPSI = Path.ChangeExtension(fileName.ToLower(), null) + sffix + ".p12";
                             }
                             else
                             {
-                                strFullPSI = fileName.ToLower().Replace(".psi", sffix + ".cer");
+                                strFullPSI = Path.ChangeExtension(fileName.ToLower(), null) + sffix + ".cer";
+                            }
+                            if (lstPfx.Contains(strFullPSI))
+                            {
+                                strFullPSI = Path.ChangeExtension(strFullPSI, null) + "_" + count + Path.GetExtension(strFullPSI);
                             }
 
                             //Check valid 
@@ -573,7 +577,7 @@ namespace CertificateGenerator
         {
             try
             {
-                string fileCert = fileP12Name.ToLower().Replace(".p12", ".cer");
+                string fileCert = Path.ChangeExtension(fileP12Name.ToLower(), ".cer");
                 ConvertP12ToCer(fileP12Name, password, fileCert);
                 return GetCertificateKeyUsage(fileCert);
             }
@@ -593,7 +597,7 @@ namespace CertificateGenerator
         {
             try
             {
-                string fileCert = fileP12Name.ToLower().Replace(".p12", ".cer");
+                string fileCert = Path.ChangeExtension(fileP12Name.ToLower(), ".cer");
                 ConvertP12ToCer(fileP12Name, password, fileCert);
                 if (File.Exists(fileCert))
                 {
