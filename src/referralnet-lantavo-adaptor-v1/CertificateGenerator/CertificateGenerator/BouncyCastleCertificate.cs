@@ -206,14 +206,14 @@ namespace CertificateGenerator
                         }
 
                     }
-
+                    PsiRelease(exportValue);
                 }
                 PsiRelease(mIterator);
                 PsiRelease(mListPropertices);
                 PsiRelease(mSelectProperties);
                 PsiDisconnect(mLogin);
                 PsiRelease(mOpenConnection);
-                
+                PsiRelease(session);
             }
             catch (Exception ex)
             {
@@ -287,7 +287,7 @@ namespace CertificateGenerator
                 if (rootCollection.Count > 0)
                 {
                     X509Certificate2 certExistRoot = rootCollection[0];
-                    
+                    rootStore.Close();
                     return new ReferralNetCertificate() { Certificate = DotNetUtilities.FromX509Certificate(certExistRoot)
                         ,PrivateKey = DotNetUtilities.GetKeyPair(certExistRoot.PrivateKey).Private };
                 }
