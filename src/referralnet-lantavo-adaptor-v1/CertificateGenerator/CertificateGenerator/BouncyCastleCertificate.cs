@@ -391,8 +391,8 @@ namespace CertificateGenerator
 
                         
             certificateGenerator.SetSubjectDN(new X509Name(ord, attributes));
-            certificateGenerator.SetNotAfter(validTo ?? DateTime.Now.AddYears(2));
-            certificateGenerator.SetNotBefore(validFrom ?? DateTime.Now.AddDays(-1));
+            certificateGenerator.SetNotAfter(validTo?.ToUniversalTime() ?? DateTime.Now.AddYears(2));
+            certificateGenerator.SetNotBefore(validFrom?.ToUniversalTime() ?? DateTime.Now.AddDays(-1));
 
             certificateGenerator.SetPublicKey(keyPairResult.Public);
 
