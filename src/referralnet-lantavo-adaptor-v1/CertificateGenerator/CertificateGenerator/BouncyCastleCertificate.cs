@@ -136,9 +136,9 @@ namespace CertificateGenerator
                 
 
                 //Get Certificate
-                IntPtr mSelectProperties = PsiFindCertificates(mGetStore, IntPtr.Zero);
-                IntPtr mListPropertices = PsiGetCertificates(mSelectProperties);
-                IntPtr mIterator = PsiGetIterator(mListPropertices);
+                IntPtr mFindResult = PsiFindCertificates(mGetStore, IntPtr.Zero);
+                IntPtr mCertificateList = PsiGetCertificates(mFindResult);
+                IntPtr mIterator = PsiGetIterator(mCertificateList);
 
                 int count = 0;
                 while (PsiHasNext(mIterator)==1)
@@ -160,48 +160,48 @@ namespace CertificateGenerator
                         byte[] val = new byte[valLength];
                         PsiGetValue(exportValue, val, valLength);
 
-                        string strFullPSI = String.Empty;
+                        string strExportPath = String.Empty;
 
                         X509Certificate2 cert = new X509Certificate2(val, StorePassword);
 
                         Org.BouncyCastle.Asn1.X509.KeyUsage keyUsage = GetCertificateKeyUsage(cert);
                         if (keyUsage != null)
                         {
-                            var sffix = String.Empty;
+                            var suffix = String.Empty;
                             int signEncrypt = Org.BouncyCastle.Asn1.X509.KeyUsage.DigitalSignature | Org.BouncyCastle.Asn1.X509.KeyUsage.KeyEncipherment;
                             //Sign and Encrypt
                             if ((keyUsage.IntValue & signEncrypt) == signEncrypt)
                             {
-                                sffix = "_SignEncrypt";
+                                suffix = "_SignEncrypt";
                             }
                             else if((keyUsage.IntValue & (int)Org.BouncyCastle.Asn1.X509.KeyUsage.DigitalSignature)>0)
                             {
-                                sffix = "_Sign";
+                                suffix = "_Sign";
                             }
                             else if ((keyUsage.IntValue & (int)Org.BouncyCastle.Asn1.X509.KeyUsage.KeyEncipherment) > 0)
                             {
-                                sffix = "_Encrypt";
+                                suffix = "_Encrypt";
                             }
 
                             //Export pfx or cert
                             if (type == X509ContentType.Pfx)
                             {
-                                strFullPSI = Path.ChangeExtension(fileName.ToLower(), null) + sffix + ".p12";
+                                strExportPath = Path.ChangeExtension(fileName.ToLower(), null) + suffix + ".p12";
                             }
                             else
                             {
-                                strFullPSI = Path.ChangeExtension(fileName.ToLower(), null) + sffix + ".cer";
+                                strExportPath = Path.ChangeExtension(fileName.ToLower(), null) + suffix + ".cer";
                             }
-                            if (lstPfx.Contains(strFullPSI))
+                            if (lstPfx.Contains(strExportPath))
                             {
-                                strFullPSI = Path.ChangeExtension(strFullPSI, null) + "_" + count + Path.GetExtension(strFullPSI);
+                                strExportPath = Path.ChangeExtension(strExportPath, null) + "_" + count + Path.GetExtension(strExportPath);
                             }
 
                             //Check valid 
                             if (IsCertificateValid(cert))
                             {
-                                File.WriteAllBytes(strFullPSI, val);
-                                lstPfx.Add(strFullPSI);
+                                File.WriteAllBytes(strExportPath, val);
+                                lstPfx.Add(strExportPath);
                             }
                         }
 
@@ -209,8 +209,8 @@ namespace CertificateGenerator
                     PsiRelease(exportValue);
                 }
                 PsiRelease(mIterator);
-                PsiRelease(mListPropertices);
-                PsiRelease(mSelectProperties);
+                PsiRelease(mCertificateList);
+                PsiRelease(mFindResult);
                 PsiDisconnect(mLogin);
                 PsiRelease(mOpenConnection);
                 PsiRelease(session);
@@ -294,11 +294,11 @@ namespace CertificateGenerator
             }
             
             //Create root certificate
-            RsaKeyPairGenerator keyPair = new RsaKeyPairGenerator();
-            keyPair.Init(new KeyGenerationParameters(new SecureRandom(new CryptoApiRandomGenerator()), 2048));
-            AsymmetricCipherKeyPair keyPairResult = keyPair.GenerateKeyPair();
+            RsaKeyPairGenerator keyPairGenerator = new RsaKeyPairGenerator();
+            keyPairGenerator.Init(new KeyGenerationParameters(new SecureRandom(new CryptoApiRandomGenerator()), 2048));
+            AsymmetricCipherKeyPair keyPairResult = keyPairGenerator.GenerateKeyPair();
 
-            var certificate = new X509V3CertificateGenerator();
+            var certificateGenerator = new X509V3CertificateGenerator();
 
             IDictionary attributes = new Hashtable();
          
@@ -313,31 +313,31 @@ namespace CertificateGenerator
 
             attributes[X509Name.E] = email;
             ord.Add(X509Name.E);
-            certificate.SetIssuerDN(new X509Name(ord, attributes));
-            certificate.SetSubjectDN(new X509Name(ord, attributes));
+            certificateGenerator.SetIssuerDN(new X509Name(ord, attributes));
+            certificateGenerator.SetSubjectDN(new X509Name(ord, attributes));
             BigInteger serialNumber = BigInteger.ProbablePrime(16 * 2, new SecureRandom());
-            certificate.SetSerialNumber(serialNumber);
+            certificateGenerator.SetSerialNumber(serialNumber);
 
-            certificate.SetNotAfter(DateTime.Now.AddYears(2));
-            certificate.SetNotBefore(DateTime.Now.AddDays(-1));
+            certificateGenerator.SetNotAfter(DateTime.Now.AddYears(2));
+            certificateGenerator.SetNotBefore(DateTime.Now.AddDays(-1));
 
-            certificate.SetPublicKey(keyPairResult.Public);
+            certificateGenerator.SetPublicKey(keyPairResult.Public);
 
-            certificate.SetSignatureAlgorithm("SHA256WithRSA");
+            certificateGenerator.SetSignatureAlgorithm("SHA256WithRSA");
 
-            certificate.AddExtension(X509Extensions.AuthorityKeyIdentifier
+            certificateGenerator.AddExtension(X509Extensions.AuthorityKeyIdentifier
                     , false, new AuthorityKeyIdentifierStructure(keyPairResult.Public));
              
-            certificate.AddExtension(X509Extensions.SubjectKeyIdentifier
+            certificateGenerator.AddExtension(X509Extensions.SubjectKeyIdentifier
                                     , false, new SubjectKeyIdentifierStructure(keyPairResult.Public));
 
-            certificate.AddExtension(X509Extensions.BasicConstraints
+            certificateGenerator.AddExtension(X509Extensions.BasicConstraints
                                     , true, new BasicConstraints(true));
 
-            certificate.AddExtension(X509Extensions.SubjectAlternativeName
+            certificateGenerator.AddExtension(X509Extensions.SubjectAlternativeName
                                     , false, new GeneralNames(new GeneralName(GeneralName.Rfc822Name, email)));
             
-            global::Org.BouncyCastle.X509.X509Certificate cert = certificate.Generate(keyPairResult.Private);
+            global::Org.BouncyCastle.X509.X509Certificate cert = certificateGenerator.Generate(keyPairResult.Private);
 
             X509Certificate2 certExport = ConvertToWindows("Lanlaria Connect CA", cert, keyPairResult,"<ROOT_PFX_PASSWORD>");
 
@@ -366,9 +366,9 @@ namespace CertificateGenerator
             ReferralNetCertificate rNetCert = GenerateRootCertificate(userEmail, organization);
 
             //Create user certificate
-            RsaKeyPairGenerator keyPair = new RsaKeyPairGenerator();
-            keyPair.Init(new KeyGenerationParameters(new SecureRandom(new CryptoApiRandomGenerator()), bitStrength));
-            AsymmetricCipherKeyPair keyPairResult = keyPair.GenerateKeyPair();
+            RsaKeyPairGenerator keyPairGenerator = new RsaKeyPairGenerator();
+            keyPairGenerator.Init(new KeyGenerationParameters(new SecureRandom(new CryptoApiRandomGenerator()), bitStrength));
+            AsymmetricCipherKeyPair keyPairResult = keyPairGenerator.GenerateKeyPair();
             var certificateGenerator = new X509V3CertificateGenerator();
 
             IDictionary attributes = new Hashtable();
@@ -546,10 +546,10 @@ namespace CertificateGenerator
             if (cert != null)
             {
                 Org.BouncyCastle.X509.X509Certificate cer = DotNetUtilities.FromX509Certificate(cert);
-                var oids = cer.GetExtensionValue(X509Extensions.KeyUsage);
-                if (oids != null)
+                var keyUsageValue = cer.GetExtensionValue(X509Extensions.KeyUsage);
+                if (keyUsageValue != null)
                 {
-                    var extVal = X509ExtensionUtilities.FromExtensionValue(oids);
+                    var extVal = X509ExtensionUtilities.FromExtensionValue(keyUsageValue);
                     return KeyUsage.GetInstance(extVal);
                 }                    
             }
