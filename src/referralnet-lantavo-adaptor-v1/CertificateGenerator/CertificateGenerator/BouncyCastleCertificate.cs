@@ -174,11 +174,11 @@ namespace CertificateGenerator
                             {
                                 suffix = "_SignEncrypt";
                             }
-                            else if((keyUsage.IntValue & (int)Org.BouncyCastle.Asn1.X509.KeyUsage.DigitalSignature)>0)
+                            else if((keyUsage.IntValue & Org.BouncyCastle.Asn1.X509.KeyUsage.DigitalSignature)>0)
                             {
                                 suffix = "_Sign";
                             }
-                            else if ((keyUsage.IntValue & (int)Org.BouncyCastle.Asn1.X509.KeyUsage.KeyEncipherment) > 0)
+                            else if ((keyUsage.IntValue & Org.BouncyCastle.Asn1.X509.KeyUsage.KeyEncipherment) > 0)
                             {
                                 suffix = "_Encrypt";
                             }
@@ -215,7 +215,7 @@ namespace CertificateGenerator
                 PsiRelease(mOpenConnection);
                 PsiRelease(session);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -436,8 +436,6 @@ namespace CertificateGenerator
         private X509Certificate2 ConvertToWindows(string friendlyName, Org.BouncyCastle.X509.X509Certificate newCert
                                                     , AsymmetricCipherKeyPair kp, string password)
         {
-            string iPKCS12password = password;
-
             //Save temporary file
             FileInfo fi = new FileInfo(Path.GetTempFileName());
             try
@@ -450,11 +448,11 @@ namespace CertificateGenerator
 
                 using (FileStream pfxStream = fi.Create())
                 {
-                    store.Save(pfxStream, iPKCS12password.ToCharArray(), new SecureRandom(new CryptoApiRandomGenerator()));
+                    store.Save(pfxStream, password.ToCharArray(), new SecureRandom(new CryptoApiRandomGenerator()));
                 }
 
 
-                return new X509Certificate2 (fi.FullName, iPKCS12password, X509KeyStorageFlags.PersistKeySet
+                return new X509Certificate2 (fi.FullName, password, X509KeyStorageFlags.PersistKeySet
                                    | X509KeyStorageFlags.MachineKeySet
                                    | X509KeyStorageFlags.Exportable);
 
@@ -482,7 +480,7 @@ namespace CertificateGenerator
             {
                 return GenerateUserCertificate(email,name,Org,password,bitStrength,hType,validFrom,validTo);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -566,7 +564,7 @@ namespace CertificateGenerator
                     return GetCertificateKeyUsage(cert);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -581,7 +579,7 @@ namespace CertificateGenerator
                 ConvertP12ToCer(fileP12Name, password, fileCert);
                 return GetCertificateKeyUsage(fileCert);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -604,7 +602,7 @@ namespace CertificateGenerator
                     return GetCertificateInformation(fileCert);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             { }
             return null;
         }
@@ -615,7 +613,7 @@ namespace CertificateGenerator
             //Get certificate key usage
             Org.BouncyCastle.Asn1.X509.KeyUsage keyUsage = GetCertificateP12KeyUsage(fileP12Name, password);
 
-            if (keyUsage != null && (keyUsage.IntValue & (int)Org.BouncyCastle.Asn1.X509.KeyUsage.KeyEncipherment) > 0)
+            if (keyUsage != null && (keyUsage.IntValue & Org.BouncyCastle.Asn1.X509.KeyUsage.KeyEncipherment) > 0)
             {
                 return true;
             }
