@@ -91,9 +91,8 @@ namespace CertificateGenerator
         /// <summary>
         /// Get certificate from PSI file
         /// </summary>
-        /// <param name="file"></param>
+        /// <param name="fileName"></param>
         /// <returns></returns>
-        /// 
         public static List<string> GetCertFromPSI(string fileName, X509ContentType type, string StorePassword)
         {
             List<string> lstPfx = new List<string>();
@@ -247,7 +246,7 @@ namespace CertificateGenerator
         /// <summary>
         /// Check validate of certificate
         /// </summary>
-        /// <param name="cert"></param>
+        /// <param name="fileName"></param>
         /// <returns></returns>
         public static bool IsCertificateP12Valid(string fileName, string password)
         {
