@@ -67,6 +67,12 @@ namespace ReferralNet.Tests
                 chain.ChainPolicy.RevocationMode = X509RevocationMode.NoCheck;
                 Assert.True(chain.Build(user));
             }
+
+            // A user of an organisation whose name is part of the fixture's gets a root of its own.
+            string partOrg = fx.Org.Substring(0, 7);
+            X509Certificate2 other = new BouncyCastleCertificate().GenerateUserCertificate("lee@" + partOrg + ".example",
+                "Lee", partOrg, CertificateFixture.Password);
+            Assert.Equal(partOrg, other.GetNameInfo(X509NameType.SimpleName, true));
         }
 
         [Fact]

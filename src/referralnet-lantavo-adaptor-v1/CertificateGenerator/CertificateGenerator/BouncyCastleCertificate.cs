@@ -280,12 +280,12 @@ namespace CertificateGenerator
             rootStore.Open(OpenFlags.ReadWrite | OpenFlags.OpenExistingOnly);
             if (!IsAlwaysCreateNewRoot)
             {
-                X509Certificate2Collection rootCollection = rootStore
-                            .Certificates.Find(X509FindType.FindByIssuerName, Org, true);
+                X509Certificate2 certExistRoot = rootStore
+                            .Certificates.Find(X509FindType.FindByIssuerName, Org, true)
+                            .FirstOrDefault(c => c.GetNameInfo(X509NameType.SimpleName, true) == Org);
 
-                if (rootCollection.Count > 0)
+                if (certExistRoot != null)
                 {
-                    X509Certificate2 certExistRoot = rootCollection[0];
                     rootStore.Close();
                     return new ReferralNetCertificate() { Certificate = DotNetUtilities.FromX509Certificate(certExistRoot)
                         ,PrivateKey = DotNetUtilities.GetKeyPair(certExistRoot.PrivateKey).Private };
